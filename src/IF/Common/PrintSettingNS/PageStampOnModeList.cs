@@ -1,0 +1,233 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.Data;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.PrintSettingNS
+{
+    /// <summary>
+    /// Required postage stamp printing
+    /// </summary>
+    public class PageStampOnModeList
+    {
+
+        /// <summary>
+        /// Required postage stamp printing
+        /// </summary>
+        public PageStampOnModeList()
+        {
+        }
+
+        /// <summary>
+        /// Object deep copy
+        /// </summary>
+        /// <returns>Copy of the instance object</returns>
+        public PageStampOnModeList Clone()
+        {
+            // The copy gets a new array but shares the string entries, which is enough because
+            // .NET strings are immutable. A null array stays null rather than becoming empty.
+            PageStampOnModeList obj = new PageStampOnModeList();
+
+            if (m_PageStampOnMode != null)
+            {
+                obj.PageStampOnMode = new string[m_PageStampOnMode.Length];
+
+                for (int cnt = 0; cnt < m_PageStampOnMode.Length; cnt++)
+                {
+                    obj.PageStampOnMode[cnt] = m_PageStampOnMode[cnt];
+                }
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        ///  Check whether to specify the values are the same in the instance
+        /// </summary>
+        /// <param name="obj">Instance to compare</param>
+        /// <returns>true = same, false = others</returns>
+        public bool Equals(PageStampOnModeList obj)
+        {
+            // Null never matches, even when this list holds no array.
+            if (obj == null)
+            {
+                return false;
+            }
+
+            if (obj != null)
+            {
+                // === PageStampOnMode ===
+                if ((m_PageStampOnMode == null && obj.PageStampOnMode != null) || (m_PageStampOnMode != null && obj.PageStampOnMode == null))
+                {
+                    // A null array and an empty one are not equal here, so a list emptied by
+                    // RemoveAt compares unequal to a newly constructed list.
+                    return false;
+                }
+                if (m_PageStampOnMode != null && obj.PageStampOnMode != null)
+                {
+                    // Lengths must match before any entry is looked at. Order matters, so
+                    // {"A","B"} and {"B","A"} differ.
+                    if (m_PageStampOnMode.Length != obj.PageStampOnMode.Length)
+                    {
+                        return false;
+                    }
+                    for (int arrLenCnt = 0; arrLenCnt < m_PageStampOnMode.Length; arrLenCnt++)
+                    {
+                        // Both null at the same position counts as a match. Otherwise an ordinal,
+                        // case-sensitive match is required.
+                        if ((null == m_PageStampOnMode[arrLenCnt] && null != obj.PageStampOnMode[arrLenCnt]) ||
+                        (null != m_PageStampOnMode[arrLenCnt] && null == obj.PageStampOnMode[arrLenCnt]))
+                        {
+                            return false;
+                        }
+                        if (null != m_PageStampOnMode[arrLenCnt] && null != obj.PageStampOnMode[arrLenCnt])
+                        {
+                            if (!obj.PageStampOnMode[arrLenCnt].Equals(m_PageStampOnMode[arrLenCnt]))
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+
+            }
+            else
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Add the specified item.
+        /// </summary>
+        /// <param name="target">Object to add</param>
+        /// <returns>Returns the number of elements to add objects</returns>
+        public int Add(string target)
+        {
+
+            // A null array is treated as empty, so the first Add creates a one-element array.
+            if (m_PageStampOnMode == null)
+            {
+                m_PageStampOnMode = new string[0];
+            }
+
+            // The array grows by exactly one on every call and every entry is copied. Building n
+            // entries costs about n*n/2 copies.
+            string[] arr = new string[m_PageStampOnMode.Length + 1];
+
+            for (int cnt = 0; cnt < m_PageStampOnMode.Length; cnt++)
+            {
+                // Skipping null entries still leaves those slots null in the new array, so every
+                // position is kept.
+                if (null != m_PageStampOnMode[cnt])
+                {
+                    arr[cnt] = m_PageStampOnMode[cnt];
+                }
+            }
+
+            // target is stored as given, even when null.
+            arr[m_PageStampOnMode.Length] = target;
+
+            m_PageStampOnMode = arr;
+
+            // Returns the index of the new entry, which equals the old length. With 2 entries, Add
+            // returns 2 and the length becomes 3.
+            return m_PageStampOnMode.Length - 1;
+        }
+
+        /// <summary>
+        /// Remove the item at the specified position
+        /// </summary>
+        /// <param name="target">Index of the element to be deleted</param>
+        public void RemoveAt(int target)
+        {
+            if (m_PageStampOnMode == null)
+            {
+                return;
+            }
+
+            // Negative or too-large indexes are ignored without an exception.
+            if (target < 0 || target >= m_PageStampOnMode.Length)
+            {
+                return;
+            }
+
+            int arrPos = 0;
+
+            // Removing the only entry leaves an empty array, not null.
+            string[] arr = new string[m_PageStampOnMode.Length - 1];
+
+            for (int cnt = 0; cnt < m_PageStampOnMode.Length; cnt++)
+            {
+                if (target != cnt)
+                {
+                    if (null != m_PageStampOnMode[cnt])
+                    {
+                        if (arrPos < arr.Length)
+                        {
+                            arr[arrPos] = m_PageStampOnMode[cnt];
+                        }
+                    }
+                    // arrPos advances past null entries too, so the rest keep their order.
+                    // Removing index 0 from {"A", null, "C"} gives {null, "C"}.
+                    arrPos++;
+                }
+            }
+
+            m_PageStampOnMode = arr;
+        }
+
+        /// <summary>
+        /// Number of elements in the array
+        /// </summary>
+        public string ArraySize
+        {
+            get
+            {
+                // A null array reports "0", the same as an empty one.
+                if (null == m_PageStampOnMode)
+                {
+                    return "0";
+                }
+
+                return m_PageStampOnMode.Length.ToString();
+            }
+
+            // Any value written is discarded, and the count always comes from the array. A public
+            // setter is what lets XmlSerializer write this property.
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// PageStampOnMode
+        /// <para>Absent when there is no element.</para>
+        /// </summary>
+        private string[] m_PageStampOnMode;
+
+        /// <summary>
+        /// PageStampOnMode
+        /// <para>Absent when there is no element.</para>
+        /// </summary>
+        [XmlElement("PageStampOnMode")]
+        public string[] PageStampOnMode
+        {
+            // With XmlElement on an array, XmlSerializer writes one PageStampOnMode element per
+            // entry with no wrapper, and nothing when the array is null.
+            get
+            {
+                return m_PageStampOnMode;
+            }
+            set
+            {
+                // Stores the caller's array itself, so later edits to it show here. Add and
+                // RemoveAt replace the array rather than editing it.
+                m_PageStampOnMode = value;
+            }
+        }
+    }
+}

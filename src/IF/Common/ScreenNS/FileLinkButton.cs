@@ -1,0 +1,82 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ScreenNS
+{
+    // State of file_link_button
+    public class FileLinkButton
+    {
+
+        // Definition of member variable of file_link_button
+        private string m_Entry;
+
+        // Constructor of file_link_button
+        public FileLinkButton()
+        {
+        }
+
+        // Clone() (copy constructor of file_link_button)
+        public FileLinkButton Clone()
+        {
+            // Entry is shared with the copy. Strings are immutable, so setting Entry on either
+            // object later does not reach the other.
+            FileLinkButton ret_obj = new FileLinkButton();
+            ret_obj.Entry = this.m_Entry;
+            return ret_obj;
+        }
+
+        // Equals(Compare between file_link_button and obj)
+        public bool Equals(FileLinkButton obj)
+        {
+            // This is an overload, not an override of object.Equals, so hash-based collections
+            // compare references. A null argument gives false. Two null Entry values match, and
+            // others are compared ordinally and case-sensitively.
+            bool ret_status = true;
+            if (obj != null)
+            {
+                do
+                {
+                    if ((this.m_Entry == null) &&
+                        (obj.Entry != null))
+                    {
+                        ret_status = false;
+                        break;
+                    }
+                    if ((this.m_Entry != null) &&
+                        (obj.Entry == null))
+                    {
+                        ret_status = false;
+                        break;
+                    }
+                    if ((this.m_Entry != null) &&
+                        (obj.Entry != null))
+                    {
+                        if (!(obj.Entry.Equals(this.m_Entry)))
+                        {
+                            ret_status = false;
+                            break ;
+                        }
+                    }
+                } while (false);
+            }
+            else
+            {
+                ret_status = false;
+            }
+    		return ret_status;
+        }
+
+        // Entry
+        public string Entry
+        {
+            get
+            {
+                return this.m_Entry;
+            }
+            set
+            {
+                this.m_Entry = value;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ScreenNS
+{
+    // State of select_all_button
+    public class SelectAllButton
+    {
+
+        // Definition of member variable of select_all_button
+        private string m_Entry;
+
+        // Constructor of select_all_button
+        public SelectAllButton()
+        {
+        }
+
+        // Clone() (copy constructor of select_all_button)
+        public SelectAllButton Clone()
+        {
+            // Entry is shared with the copy. Strings are immutable, so setting Entry on either
+            // object later does not affect the other.
+            SelectAllButton ret_obj = new SelectAllButton();
+            ret_obj.Entry = this.m_Entry;
+            return ret_obj;
+        }
+
+        // Equals(Compare between select_all_button and obj)
+        public bool Equals(SelectAllButton obj)
+        {
+            // This is an overload, not an override of object.Equals, so hash-based collections
+            // compare references. A null argument gives false. Two null Entry values match, and
+            // others are compared ordinally and case-sensitively.
+            bool ret_status = true;
+            if (obj != null)
+            {
+                do
+                {
+                    if ((this.m_Entry == null) &&
+                        (obj.Entry != null))
+                    {
+                        ret_status = false;
+                        break;
+                    }
+                    if ((this.m_Entry != null) &&
+                        (obj.Entry == null))
+                    {
+                        ret_status = false;
+                        break;
+                    }
+                    if ((this.m_Entry != null) &&
+                        (obj.Entry != null))
+                    {
+                        if (!(obj.Entry.Equals(this.m_Entry)))
+                        {
+                            ret_status = false;
+                            break ;
+                        }
+                    }
+                } while (false);
+            }
+            else
+            {
+                ret_status = false;
+            }
+    		return ret_status;
+        }
+
+        // Entry
+        public string Entry
+        {
+            get
+            {
+                return this.m_Entry;
+            }
+            set
+            {
+                this.m_Entry = value;
+            }
+        }
+
+    }
+}

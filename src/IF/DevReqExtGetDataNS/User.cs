@@ -1,0 +1,105 @@
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
+{
+    /// <summary>
+    /// User
+    /// </summary>
+    public class User
+    {
+        /// <summary>
+        /// user ID
+        /// </summary>
+        [DescHelp("user ID")]
+        [XmlElement(ElementName = "ID")]
+        private string m_ID;
+
+        /// <summary>
+        /// user name
+        /// </summary>
+        [DescHelp("user name")]
+        [XmlElement(ElementName = "Name")]
+        private string m_Name;
+
+        /// <summary>
+        /// constructor
+        /// </summary>
+        public User()
+        {
+        }
+
+        /// <summary>
+        /// clone
+        /// </summary>
+        /// <returns></returns>
+        public User Clone()
+        {
+            User objResult = new User();
+            // Both members are immutable strings, so copying the references yields an independent
+            // copy; null values stay null.
+            objResult.ID = m_ID;
+            objResult.Name = m_Name;
+            return objResult;
+        }
+
+        /// <summary>
+        /// equals
+        /// </summary>
+        /// <param name="obj"></param>
+        /// <returns></returns>
+        public bool Equals(User obj)
+        {
+            // A null argument gives false. ID is compared before Name, stopping at the first
+            // mismatch. This overload does not override object.Equals, so == and collections
+            // compare by reference.
+            if (obj != null)
+            {
+                // A value present on one side only is a mismatch; null on both sides is a match.
+                if (m_ID == null && obj.ID != null || m_ID != null && obj.ID == null)
+                    return false;
+
+                if ((m_ID != null) && (obj.ID != null))
+                {
+                    if (!obj.ID.Equals(m_ID))
+                        return false;
+                }
+                if (m_Name == null && obj.Name != null || m_Name != null && obj.Name == null)
+                    return false;
+
+                if ((m_Name != null) && (obj.Name != null))
+                {
+                    // Ordinal and case-sensitive: "Admin" and "admin" are different names.
+                    if (!obj.Name.Equals(m_Name))
+                        return false;
+                }
+
+                return true;
+            }
+            else
+                return false;
+        }
+
+        /// <summary>
+        /// user ID
+        /// </summary>
+        [DescHelp("user ID")]
+        [XmlIgnore]
+        public string ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+        /// <summary>
+        /// user name
+        /// </summary>
+        [DescHelp("user name")]
+        [XmlIgnore]
+        public string Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+    }
+}
