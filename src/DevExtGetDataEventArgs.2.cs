@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevExtGetDataNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationConfigurationNS
@@ -183,7 +182,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationCo
         /// function version
         /// </summary>
         [DescHelp("function version")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "FunctionVersion")]
         public FunctionVersion FunctionVersion
         {
             // The setter stores the given object itself, not a copy, so later changes made through
@@ -195,7 +194,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationCo
         /// App registration (information necessary to register apps)
         /// </summary>
         [DescHelp("App registration (information necessary to register apps)")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ApplicationRegistration")]
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
@@ -205,7 +204,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationCo
         /// device info
         /// </summary>
         [DescHelp("device info")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "DeviceInformation")]
         public DeviceInformation DeviceInformation
         {
             get { return m_DeviceInformation; }
@@ -215,7 +214,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationCo
         /// session
         /// </summary>
         [DescHelp("session")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Session")]
         public Session Session
         {
             get { return m_Session; }
@@ -225,7 +224,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationCo
         /// user information
         /// </summary>
         [DescHelp("user information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "User")]
         public User User
         {
             get { return m_User; }

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationConfigurationNS
@@ -68,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetApplicationCo
         /// device ID
         /// </summary>
         [DescHelp("device ID")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "DeviceID")]
         public string DeviceID
         {
             get { return m_DeviceID; }

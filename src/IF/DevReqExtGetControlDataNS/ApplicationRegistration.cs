@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
@@ -67,7 +66,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Applicationregistration node
         /// </summary>
         [DescHelp("Applicationregistration node")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Node")]
         public string Node
         {
             get { return m_Node; }
@@ -137,7 +136,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// control ID value
         /// </summary>
         [DescHelp("control ID value")]
-        [XmlIgnore]
+        [XmlAttribute(AttributeName = "ID")]
         public string ID
         {
             get { return m_ID; }

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.SessionNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
@@ -205,7 +204,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// function version
         /// </summary>
         [DescHelp("function version")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "FunctionVersion")]
         public FunctionVersion FunctionVersion
         {
             // Getters and setters hand out and store the part object itself, not a copy, so edits
@@ -217,7 +216,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// App registration (information necessary to register apps)
         /// </summary>
         [DescHelp("App registration (information necessary to register apps)")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ApplicationRegistration")]
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
@@ -227,7 +226,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Device information
         /// </summary>
         [DescHelp("Device information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "DeviceInformation")]
         public DeviceInformation DeviceInformation
         {
             get { return m_DeviceInformation; }
@@ -237,7 +236,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Session information
         /// </summary>
         [DescHelp("Session information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Session")]
         public Session Session
         {
             get { return m_Session; }
@@ -247,7 +246,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// User information
         /// </summary>
         [DescHelp("User information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "User")]
         public User User
         {
             get { return m_User; }
@@ -257,7 +256,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Acquisition condition
         /// </summary>
         [DescHelp("Acquisition condition")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ObtainCondition")]
         public ObtainCondition ObtainCondition
         {
             get { return m_ObtainCondition; }

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
@@ -144,7 +143,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Screen
         /// </summary>
         [DescHelp("Screen")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Screen")]
         public Screen Screen
         {
             get { return m_Screen; }
@@ -154,7 +153,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Control
         /// </summary>
         [DescHelp("Control")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Control")]
         public Control Control
         {
             get { return m_Control; }
@@ -164,7 +163,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// control name
         /// </summary>
         [DescHelp("control name")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Keyword")]
         public string Keyword
         {
             get { return m_Keyword; }
@@ -174,7 +173,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// Acquisition start position (0~)
         /// </summary>
         [DescHelp("Acquisition start position (0~)")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Start")]
         public string Start
         {
             // No check is made that the text is a number or is 0 or more; whatever string is set
@@ -186,7 +185,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// number of gets (0~) 0 is get all
         /// </summary>
         [DescHelp("number of gets (0~) 0 is get all")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Length")]
         public string Length
         {
             get { return m_Length; }

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
@@ -66,7 +65,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetControlDataNS
         /// screen ID value
         /// </summary>
         [DescHelp("screen ID value")]
-        [XmlIgnore]
+        [XmlAttribute(AttributeName = "ID")]
         public string ID
         {
             get { return m_ID; }

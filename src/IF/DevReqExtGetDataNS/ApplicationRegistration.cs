@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
@@ -68,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Applicationregistration node
         /// </summary>
         [DescHelp("Applicationregistration node")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Node")]
         public string Node
         {
             get { return m_Node; }

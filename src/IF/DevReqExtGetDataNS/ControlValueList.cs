@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ValueListListNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
@@ -90,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// control ID
         /// </summary>
         [DescHelp("control ID")]
-        [XmlIgnore]
+        [XmlAttribute(AttributeName = "ID")]
         public string ID
         {
             // The ID is marked as an XML attribute of this element, not a child element.
@@ -101,7 +100,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Value type? List(type=enum)
         /// </summary>
         [DescHelp("Value type? List(type=enum)")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ValueListList")]
         public ValueListList ValueListList
         {
             get { return m_ValueListList; }

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.SessionNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
@@ -262,7 +261,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// function version
         /// </summary>
         [DescHelp("function version")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "FunctionVersion")]
         public FunctionVersion FunctionVersion
         {
             // The properties return and store the part object itself, not a copy, so edits through
@@ -274,7 +273,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// App registration (information necessary to register apps)
         /// </summary>
         [DescHelp("App registration (information necessary to register apps)")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ApplicationRegistration")]
         public ApplicationRegistration ApplicationRegistration
         {
             get { return m_ApplicationRegistration; }
@@ -284,7 +283,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Device information
         /// </summary>
         [DescHelp("Device information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "DeviceInformation")]
         public DeviceInformation DeviceInformation
         {
             get { return m_DeviceInformation; }
@@ -294,7 +293,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Session information
         /// </summary>
         [DescHelp("Session information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Session")]
         public Session Session
         {
             get { return m_Session; }
@@ -304,7 +303,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// User information
         /// </summary>
         [DescHelp("User information")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "User")]
         public User User
         {
             get { return m_User; }
@@ -314,7 +313,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Screen
         /// </summary>
         [DescHelp("Screen")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Screen")]
         public Screen Screen
         {
             get { return m_Screen; }
@@ -324,7 +323,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Value
         /// </summary>
         [DescHelp("Value")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ControlValueList")]
         public ControlValueList ControlValueList
         {
             get { return m_ControlValueList; }
@@ -334,7 +333,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Acquisition conditions
         /// </summary>
         [DescHelp("Acquisition conditions")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ObtainCondition")]
         public ObtainCondition ObtainCondition
         {
             get { return m_ObtainCondition; }
@@ -344,7 +343,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// Language id
         /// </summary>
         [DescHelp("Language id")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Langcode")]
         public string Langcode
         {
             // The value is stored exactly as given; no check is made on its form.

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
@@ -67,7 +66,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// screen ID
         /// </summary>
         [DescHelp("screen ID")]
-        [XmlIgnore]
+        [XmlAttribute(AttributeName = "ID")]
         public string ID
         {
             get { return m_ID; }

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.DescHelpNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
@@ -85,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// user ID
         /// </summary>
         [DescHelp("user ID")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "ID")]
         public string ID
         {
             get { return m_ID; }
@@ -95,7 +94,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS
         /// user name
         /// </summary>
         [DescHelp("user name")]
-        [XmlIgnore]
+        [XmlElement(ElementName = "Name")]
         public string Name
         {
             get { return m_Name; }

@@ -9,7 +9,6 @@ using System.Diagnostics;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.ResultStatusNS;
 
 

@@ -1,9 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary_2_0.Utility;
-using DRADEVIO.OpenAPISDK.BaseLibrary_2_0.Utility;
-using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary_2_0.Base;
-using DRADEVIO.OpenAPISDK.CommonLibrary_2_0.Exception;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.PrintSettingNS
 {

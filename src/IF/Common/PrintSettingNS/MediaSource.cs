@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull3_6Library.Exceptions;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.PrintSettingNS
 {
