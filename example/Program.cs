@@ -1,7 +1,9 @@
 // The library's example: reads the settings from a folder (default: settings/ beside this file),
-// then sends the application requests typed on its standard input.
+// receives the device's messages on the settings' receive port, and sends the application
+// requests typed on its standard input.
 using System;
 using System.IO;
+using System.Text;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppReqExtChangeScreenNS;
@@ -10,9 +12,21 @@ using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppReqExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppResExtChangeScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtDeleteObjectNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtNotifyCustomDataNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtSetPrintLimitationNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.StatusInfoNS;
 
 public static class Program
@@ -25,6 +39,35 @@ public static class Program
         messagePull.CommonLibrarySetting = new CommonLibrarySetting().XmlDeserialize(File.ReadAllText(Path.Combine(folder, "CommonLibrarySetting.xml")));
         messagePull.DeviceCommunicationSetting = new DeviceCommunicationSetting().XmlDeserialize(File.ReadAllText(Path.Combine(folder, "DeviceCommunicationSetting.xml")));
         messagePull.DeviceInfo = new DeviceInfo().XmlDeserialize(File.ReadAllText(Path.Combine(folder, "DeviceInfo.xml")));
+        messagePull.DevExtConnect += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtConnect { Result = Ok() }; };
+        messagePull.DevExtDisconnect += (s, e) => Print(e.IPAddress, e.Report.XmlSerialize());
+        messagePull.DevExtAuthenticate += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtAuthenticate { Result = Ok() }; };
+        messagePull.DevExtDeleteObject += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtDeleteObject { Result = Ok() }; };
+        messagePull.DevExtGetApplicationConfiguration += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtGetApplicationConfiguration { Result = Ok() }; };
+        messagePull.DevExtGetControlData += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtGetControlData { Result = Ok() }; };
+        messagePull.DevExtGetData += (s, e) =>
+        {
+            Print(e.IPAddress, e.Request.XmlSerialize());
+            // The file goes back as the second part of the answer.
+            e.Response = new DevResExtGetData { Result = Ok(), FileName = "data.txt", FileStream = new MemoryStream(Encoding.UTF8.GetBytes("data for " + e.Request.Screen?.ID)) };
+        };
+        messagePull.DevExtGetScreen += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtGetScreen { Result = Ok() }; };
+        messagePull.DevExtJobStatus += (s, e) => Print(e.IPAddress, e.Report.XmlSerialize());
+        messagePull.DevExtNotifyCloseScreen += (s, e) => Print(e.IPAddress, e.Report.XmlSerialize());
+        messagePull.DevExtNotifyCustomData += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtNotifyCustomData { Result = Ok() }; };
+        messagePull.DevExtNotifyScreenData += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtNotifyScreenData { Result = Ok() }; };
+        messagePull.DevExtSetPrintLimitation += (s, e) => { Print(e.IPAddress, e.Request.XmlSerialize()); e.Response = new DevResExtSetPrintLimitation { Result = Ok() }; };
+        messagePull.DevExtStartJob += (s, e) =>
+        {
+            Print(e.IPAddress, e.Request.XmlSerialize());
+            if (e.Request.FileStream != null)
+            {
+                Console.WriteLine(string.Concat("file: ", e.Request.FileName, " (", e.Request.FileStream.Length, " bytes)"));
+            }
+            e.Response = new DevResExtStartJob { Result = Ok() };
+        };
+        messagePull.Start();
+        Console.WriteLine("receiving on port " + messagePull.DeviceCommunicationSetting.ReceiveSetting.Port);
         Console.WriteLine("commands: deviceinfo | confirm ITEM | screen ID | quit");
 
         while (Console.ReadLine() is string line && line.Trim() != "quit")
@@ -61,6 +104,18 @@ public static class Program
                 Console.WriteLine("error: " + e.Message);
             }
         }
+        messagePull.Stop();
+    }
+
+    private static Result Ok()
+    {
+        return new Result { ResultInfo = "1" };
+    }
+
+    private static void Print(string ipAddress, string xml)
+    {
+        Console.WriteLine(string.Concat("from ", ipAddress, ":"));
+        Console.WriteLine(xml);
     }
 
     private static void Show(StatusInfo status, string responseXml)

@@ -7,9 +7,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
+using Microsoft.AspNetCore.WebUtilities;
 
 namespace Device
 {
@@ -33,6 +36,18 @@ namespace Device
 
             while (Console.ReadLine() is string line)
             {
+                string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                try
+                {
+                    if (words.Length >= 2 && words[0] == "send")
+                    {
+                        Send(words[1], words.Length > 2 ? words[2] : null);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("device: " + e.Message);
+                }
             }
             // Without standard input (started in the background) the device keeps serving.
             Thread.Sleep(Timeout.Infinite);
@@ -42,6 +57,42 @@ namespace Device
         {
             string value;
             return s_Options.TryGetValue(name, out value) ? value : null;
+        }
+
+        /// <summary>
+        /// Posts the message in the file to the application, with the file attached where one is
+        /// named, and prints the HTTP status and the answer.
+        /// </summary>
+        private static void Send(string messageFile, string attachment)
+        {
+            XElement message = XElement.Load(messageFile);
+            HttpContent content = new StringContent(Envelope(message).ToString(), Encoding.UTF8, "text/xml");
+            if (attachment != null)
+            {
+                StreamContent file = new StreamContent(File.OpenRead(attachment));
+                file.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+                file.Headers.ContentDisposition = new ContentDispositionHeaderValue("attachment") { FileName = Path.GetFileName(attachment) };
+                content = new MultipartContent("related") { content, file };
+            }
+            using (HttpClient client = new HttpClient())
+            {
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, Option("app")) { Content = content };
+                request.Headers.Add("SOAPAction", message.Name.LocalName);
+                HttpResponseMessage response = client.Send(request);
+                Console.WriteLine(string.Concat("HTTP ", (int)response.StatusCode));
+                string boundary = response.Content.Headers.ContentType?.Parameters.FirstOrDefault(p => p.Name == "boundary")?.Value;
+                if (boundary == null)
+                {
+                    Console.WriteLine(response.Content.ReadAsStringAsync().Result);
+                    return;
+                }
+                MultipartReader reader = new MultipartReader(boundary.Trim('"'), response.Content.ReadAsStream());
+                Console.WriteLine(new StreamReader(reader.ReadNextSectionAsync().Result.Body).ReadToEnd());
+                MultipartSection part = reader.ReadNextSectionAsync().Result;
+                MemoryStream data = new MemoryStream();
+                part.Body.CopyTo(data);
+                Console.WriteLine(string.Concat("attached: ", part.GetContentDispositionHeader()?.FileName.Value?.Trim('"'), " (", data.Length, " bytes)"));
+            }
         }
 
         private static void Serve(HttpListener listener)
