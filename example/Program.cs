@@ -27,6 +27,7 @@ using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtNotifyCustomDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtSetPrintLimitationNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.StatusInfoNS;
 
 public static class Program
@@ -68,7 +69,9 @@ public static class Program
         };
         messagePull.Start();
         Console.WriteLine("receiving on port " + messagePull.DeviceCommunicationSetting.ReceiveSetting.Port);
-        Console.WriteLine("commands: deviceinfo | confirm ITEM | screen ID | quit");
+        // Print jobs go to the device's raw port that DeviceInfo names.
+        int rawPort = int.Parse(messagePull.DeviceInfo.PrintFunctionInformation.PrintProtocol.RawPortInfoList.RawPortInfo[0].PortNo);
+        Console.WriteLine("commands: deviceinfo | confirm ITEM | screen ID | print FILE TYPE [PROXYHOST PROXYPORT USER PASSWORD] | printraw FILE | quit");
 
         while (Console.ReadLine() is string line && line.Trim() != "quit")
         {
@@ -93,6 +96,23 @@ public static class Program
                         }
                         AppResExtChangeScreen changed = new AppResExtChangeScreen();
                         Show(messagePull.AppReqExtChangeScreen(change, ref changed), changed.XmlSerialize());
+                        break;
+                    case "print":
+                        using (FileStream document = File.OpenRead(words[1]))
+                        {
+                            PrintFileTypes type = Enum.Parse<PrintFileTypes>(words[2], true);
+                            MemoryStream pjl = new MemoryStream(Encoding.ASCII.GetBytes("@PJL SET COPIES=1\r\n"));
+                            ResultStatus result = words.Length > 6
+                                ? messagePull.Send(Path.GetFileName(words[1]), type, document, pjl, "example", rawPort, null, words[3], int.Parse(words[4]), words[5], words[6])
+                                : messagePull.Send(Path.GetFileName(words[1]), type, document, pjl, "example", rawPort, null);
+                            Console.WriteLine(string.Concat("ResultStatus: ", result.ResultStatusInfo, " DriverJobID: ", result.DriverJobID));
+                        }
+                        break;
+                    case "printraw":
+                        using (FileStream document = File.OpenRead(words[1]))
+                        {
+                            Console.WriteLine("ResultStatus: " + messagePull.Send(document, rawPort).ResultStatusInfo);
+                        }
                         break;
                     default:
                         Console.WriteLine("unknown command");

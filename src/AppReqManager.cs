@@ -89,6 +89,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library
         }
 
         /// <summary>
+        /// The log that CommonLibrarySetting sets, for the print traces too.
+        /// </summary>
+        public CommonLibrary.Logging.Logger Log
+        {
+            get { return m_AppRequest.Log; }
+        }
+
+        /// <summary>
         /// アドレス情報
         /// </summary>
         public AddressInfo AddressInfo

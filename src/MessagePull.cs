@@ -12,6 +12,8 @@ using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppResExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
 
@@ -246,6 +248,39 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library
         public StatusInfo AppReqExtChangeScreen(AppReqExtChangeScreen inputData, ref AppResExtChangeScreen outputData)
         {
             return m_AppReqManager.AppReqExtChangeScreen(inputData, ref outputData);
+        }
+        #endregion
+
+        #region 【印刷】
+        /// <summary>
+        /// 印刷データをジョブ制御ヘッダ付きでデバイスのRAWポートへ送信します。
+        /// </summary>
+        public ResultStatus Send(string fileName, PrintFileTypes fileType, Stream fileStream, Stream PJL, string AppNode, int port, int[] anyParameterList)
+        {
+            return CreatePrintObjectSender().Send(fileName, fileType, fileStream, PJL, AppNode, port, anyParameterList);
+        }
+
+        /// <summary>
+        /// 印刷データをジョブ制御ヘッダ付きでSOCKS5プロキシ経由で送信します。
+        /// </summary>
+        public ResultStatus Send(string fileName, PrintFileTypes fileType, Stream fileStream, Stream PJL, string AppNode, int port, int[] anyParameterList, string proxyAddress, int proxyPort, string proxyUserName, string proxyPassword)
+        {
+            return CreatePrintObjectSender().Send(fileName, fileType, fileStream, PJL, AppNode, port, anyParameterList, proxyAddress, proxyPort, proxyUserName, proxyPassword);
+        }
+
+        /// <summary>
+        /// 印刷データをそのまま送信します。
+        /// </summary>
+        public ResultStatus Send(Stream fileStream, int port)
+        {
+            return CreatePrintObjectSender().Send(fileStream, port);
+        }
+
+        private RawPrintObjectSender CreatePrintObjectSender()
+        {
+            RawPrintObjectSender sender = new RawPrintObjectSender(m_Configuration.AddressInfo.IPAddress);
+            sender.MFPLogInfo = m_AppReqManager.Log;
+            return sender;
         }
         #endregion
     }

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
@@ -32,7 +33,10 @@ namespace Device
             listener.Prefixes.Add(string.Concat("http://127.0.0.1:", Option("soap-port"), "/"));
             listener.Start();
             new Thread(() => Serve(listener)) { IsBackground = true }.Start();
-            Console.WriteLine("device: SOAP on " + Option("soap-port"));
+            TcpListener raw = new TcpListener(IPAddress.Loopback, int.Parse(Option("raw-port")));
+            raw.Start();
+            new Thread(() => Print(raw)) { IsBackground = true }.Start();
+            Console.WriteLine(string.Concat("device: SOAP on ", Option("soap-port"), ", raw print on ", Option("raw-port")));
 
             while (Console.ReadLine() is string line)
             {
@@ -92,6 +96,33 @@ namespace Device
                 MemoryStream data = new MemoryStream();
                 part.Body.CopyTo(data);
                 Console.WriteLine(string.Concat("attached: ", part.GetContentDispositionHeader()?.FileName.Value?.Trim('"'), " (", data.Length, " bytes)"));
+            }
+        }
+
+        /// <summary>
+        /// Keeps each print job in the --out folder and prints its size and PJL lines.
+        /// </summary>
+        private static void Print(TcpListener raw)
+        {
+            Directory.CreateDirectory(Option("out") ?? ".");
+            for (int job = 1; ; job++)
+            {
+                using (TcpClient client = raw.AcceptTcpClient())
+                {
+                    MemoryStream data = new MemoryStream();
+                    client.GetStream().CopyTo(data);
+                    string path = Path.Combine(Option("out") ?? ".", string.Concat("job", job, ".prn"));
+                    File.WriteAllBytes(path, data.ToArray());
+                    Console.WriteLine(string.Concat("device: print job ", path, ": ", data.Length, " bytes"));
+                    foreach (string line in Encoding.ASCII.GetString(data.ToArray()).Split('\n'))
+                    {
+                        int at = line.IndexOf("@PJL", StringComparison.Ordinal);
+                        if (at >= 0)
+                        {
+                            Console.WriteLine("  " + line.Substring(at).TrimEnd('\r'));
+                        }
+                    }
+                }
             }
         }
 

@@ -263,7 +263,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
 
             IPAddress Address = IPAddress.Parse(m_Address);
             string hostName = m_Address;
-            int requestedPort = 9100;
+            int requestedPort = m_port;
 
             // Make a request for a connection.
             // To make a request.
@@ -287,7 +287,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                 // together must fit in 254 bytes. For example, a 10-byte name and an 8-byte
                 // password take 21 bytes.
                 nIndex = 0;
-                bufData[nIndex++] = 0x05;                           //Username/Password authentication version
+                bufData[nIndex++] = 0x01;                           //Username/Password authentication version
                 bufData[nIndex++] = (Byte)userName.Length;            //Username's length
                 DestAddr = Encoding.Default.GetBytes(userName);   //Username
                 DestAddr.CopyTo(bufData, nIndex);
