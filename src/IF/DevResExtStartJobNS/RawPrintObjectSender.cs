@@ -356,6 +356,12 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                 bufData[nIndex++] = DestPort[i];
 
             s.Send(bufData, nIndex, SocketFlags.None);
+
+            // The proxy's reply carries its status in the second byte; the job may go out only
+            // after a reply of 0x00, and any other status is named from errorMsgs.
+            nGot = s.Receive(bufAnswer, SocketFlags.None);
+            if (nGot < 2 || bufAnswer[1] != 0x00)
+                throw new ConnectionException(errorMsgs[nGot < 2 ? errorMsgs.Length - 1 : Math.Min((int)bufAnswer[1], errorMsgs.Length - 1)]);
         }
 
         /// <summary>
