@@ -4,6 +4,7 @@ using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.PrintSettingNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ValueListListNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS;
 using Xunit;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
@@ -73,6 +74,22 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
             Assert.True(back.Equals(copy));
             copy.PrintSetting.DateStamp.DateKind.DateKindSelectionItem.DateKindModeList.RemoveAt(1);
             Assert.False(back.Equals(copy));
+        }
+
+        [Fact]
+        public void SettingsWithProxyCredentialsCompareByValue()
+        {
+            var setting = new DeviceCommunicationSetting().XmlDeserialize(
+                "<DeviceCommunicationSetting><SendSetting><Port>80</Port><ProxySetting><Enable>true</Enable>" +
+                "<ProxyAddress>http://127.0.0.1:3128</ProxyAddress><Credentials><UserName>u</UserName><Password>p</Password></Credentials>" +
+                "</ProxySetting></SendSetting></DeviceCommunicationSetting>");
+
+            var copy = setting.Clone();
+
+            Assert.Equal("p", setting.SendSetting.ProxySetting.Credentials.Password);
+            Assert.True(setting.Equals(copy));
+            copy.SendSetting.ProxySetting.Credentials.Password = "other";
+            Assert.False(setting.Equals(copy));
         }
     }
 }

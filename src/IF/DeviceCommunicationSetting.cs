@@ -201,7 +201,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF
 				    {
 					    return false;
 				    }
-				    else if(this.m_Credentials!=null && obj.Credentials!=null && !obj.Credentials.Equals(this.m_Credentials))
+				    // NetworkCredential compares references, so the user name and password are compared.
+				    else if(this.m_Credentials!=null && obj.Credentials!=null && (obj.Credentials.UserName!=this.m_Credentials.UserName || obj.Credentials.Password!=this.m_Credentials.Password))
 				    {
 					    return false;
 				    }
