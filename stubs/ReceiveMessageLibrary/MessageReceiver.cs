@@ -124,17 +124,25 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
             }
 
             ReceiveAnswer answer;
-            XElement body = XDocument.Parse(envelope).Root.Element(SOAP_ENV + "Body")?.Elements().FirstOrDefault();
-            string name = context.Request.Headers["SOAPAction"].ToString().Trim('"');
-            message.MessageInfo = m_MessageInfos.FirstOrDefault(info => info.MessageName == (name.Length > 0 ? name : body?.Name.LocalName));
-            if (message.MessageInfo == null || body == null)
+            try
             {
-                answer = new ReceiveAnswer { FaultString = "Unknown message: " + name };
+                XElement body = XDocument.Parse(envelope).Root.Element(SOAP_ENV + "Body")?.Elements().FirstOrDefault();
+                string name = context.Request.Headers["SOAPAction"].ToString().Trim('"');
+                message.MessageInfo = m_MessageInfos.FirstOrDefault(info => info.MessageName == (name.Length > 0 ? name : body?.Name.LocalName));
+                if (message.MessageInfo == null || body == null)
+                {
+                    answer = new ReceiveAnswer { FaultString = "Unknown message: " + name };
+                }
+                else
+                {
+                    message.Xml = body.ToString();
+                    answer = await Task.Run(() => m_Callback(message));
+                }
             }
-            else
+            catch (Exception e)
             {
-                message.Xml = body.ToString();
-                answer = await Task.Run(() => m_Callback(message));
+                // A message that can't be read is answered with a Fault too.
+                answer = new ReceiveAnswer { FaultString = e.Message };
             }
             await Answer(context, answer);
         }
