@@ -18,13 +18,13 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
         public int RawPort { get; } = FreePort();
         public string OutFolder { get; } = Directory.CreateTempSubdirectory().FullName;
 
-        public DeviceStandIn(string user, string password, int appPort = 1)
+        public DeviceStandIn(string user, string password)
         {
             string info = Path.Combine(OutFolder, "DeviceInfo.xml");
             File.WriteAllText(info, "<DeviceInfo><DeviceInformation><ProductName>Test MFP</ProductName></DeviceInformation></DeviceInfo>");
             ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true };
             foreach (string argument in new[] { Path.Combine(AppContext.BaseDirectory, "Device.dll"),
-                "--soap-port", SoapPort.ToString(), "--raw-port", RawPort.ToString(), "--app", "http://127.0.0.1:" + appPort + "/",
+                "--soap-port", SoapPort.ToString(), "--raw-port", RawPort.ToString(), "--app", "http://127.0.0.1:1/",
                 "--user", user, "--password", password, "--info", info, "--out", OutFolder })
             {
                 start.ArgumentList.Add(argument);
