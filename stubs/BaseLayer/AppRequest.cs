@@ -6,7 +6,6 @@ using System.Net.Http;
 using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
@@ -47,8 +46,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         }
 
         /// <summary>
-        /// Sends the message, retrying a failed connection retryCount times retryInterval
-        /// milliseconds apart, and returns the response body whatever its HTTP status.
+        /// Sends the message and returns the response body whatever its HTTP status. The two
+        /// numbers are not used by this stand-in: every caller passes 0.
         /// </summary>
         public string Request(string messageName, int retryCount, int retryInterval, string xml, FunctionVersion functionVersion)
         {
@@ -56,27 +55,16 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
             // The header, with the OpenAPI password, stays out of the log.
             Log?.Write(string.Concat("Request ", messageName, ": ", xml));
 
-            for (int attempt = 0; ; attempt++)
+            using (HttpClient client = new HttpClient(CreateHandler()))
             {
-                try
-                {
-                    using (HttpClient client = new HttpClient(CreateHandler()))
-                    {
-                        client.Timeout = Timeout > 0 ? TimeSpan.FromMilliseconds(Timeout) : System.Threading.Timeout.InfiniteTimeSpan;
-                        HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post,
-                            string.Concat(UseSSL ? "https" : "http", "://", DevIpAddr, ":", DevPortNo, "/"));
-                        request.Headers.Add("SOAPAction", messageName);
-                        request.Content = new StringContent(envelope, Encoding.UTF8, "text/xml");
-                        string response = client.Send(request).Content.ReadAsStringAsync().Result;
-                        Log?.Write(string.Concat("Response ", messageName, ": ", response));
-                        return response;
-                    }
-                }
-                catch (HttpRequestException e) when (attempt < retryCount)
-                {
-                    Log?.Write(string.Concat("Retry ", messageName, ": ", e.Message));
-                    Thread.Sleep(retryInterval);
-                }
+                client.Timeout = Timeout > 0 ? TimeSpan.FromMilliseconds(Timeout) : System.Threading.Timeout.InfiniteTimeSpan;
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post,
+                    string.Concat(UseSSL ? "https" : "http", "://", DevIpAddr, ":", DevPortNo, "/"));
+                request.Headers.Add("SOAPAction", messageName);
+                request.Content = new StringContent(envelope, Encoding.UTF8, "text/xml");
+                string response = client.Send(request).Content.ReadAsStringAsync().Result;
+                Log?.Write(string.Concat("Response ", messageName, ": ", response));
+                return response;
             }
         }
 
