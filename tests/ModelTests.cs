@@ -77,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
         }
 
         [Fact]
-        public void SettingsWithProxyCredentialsCompareByValue()
+        public void SettingsWithProxyCredentialsCompareByValueAndSurviveRoundTrip()
         {
             var setting = new DeviceCommunicationSetting().XmlDeserialize(
                 "<DeviceCommunicationSetting><SendSetting><Port>80</Port><ProxySetting><Enable>true</Enable>" +
@@ -85,9 +85,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
                 "</ProxySetting></SendSetting></DeviceCommunicationSetting>");
 
             var copy = setting.Clone();
+            var back = new DeviceCommunicationSetting().XmlDeserialize(setting.XmlSerialize());
 
             Assert.Equal("p", setting.SendSetting.ProxySetting.Credentials.Password);
             Assert.True(setting.Equals(copy));
+            Assert.True(setting.Equals(back));
             copy.SendSetting.ProxySetting.Credentials.Password = "other";
             Assert.False(setting.Equals(copy));
         }

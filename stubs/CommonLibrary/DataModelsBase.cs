@@ -1,7 +1,9 @@
 // Stand-in for the outside CommonLibrary's DataModelsBase: the XML conversion that every message
 // and settings class of the library inherits, written here on the framework's XmlSerializer.
 using System;
+using System.Collections.Concurrent;
 using System.IO;
+using System.Net;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -25,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             {
                 using (XmlWriter writer = XmlWriter.Create(text, settings))
                 {
-                    new XmlSerializer(GetType()).Serialize(writer, this, namespaces);
+                    Serializer(GetType()).Serialize(writer, this, namespaces);
                 }
                 return text.ToString();
             }
@@ -68,8 +70,25 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             }
             using (XmlNodeReader reader = new XmlNodeReader(found))
             {
-                return new XmlSerializer(GetType()).Deserialize(reader);
+                return Serializer(GetType()).Deserialize(reader);
             }
+        }
+
+        private static readonly ConcurrentDictionary<Type, XmlSerializer> Serializers = new ConcurrentDictionary<Type, XmlSerializer>();
+
+        /// <summary>
+        /// A NetworkCredential's SecurePassword is neither written nor read: read back, its empty
+        /// element would clear the Password that stands beside it. A serializer made with overrides
+        /// is not cached by the framework, so one is kept for each type here.
+        /// </summary>
+        private static XmlSerializer Serializer(Type type)
+        {
+            return Serializers.GetOrAdd(type, key =>
+            {
+                XmlAttributeOverrides overrides = new XmlAttributeOverrides();
+                overrides.Add(typeof(NetworkCredential), nameof(NetworkCredential.SecurePassword), new XmlAttributes { XmlIgnore = true });
+                return new XmlSerializer(key, overrides);
+            });
         }
 
         private static string RootName(Type type)
