@@ -2,12 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
+using System.Net.Security;
+using System.Net.Sockets;
 using System.Net.Http.Headers;
 using System.Reflection;
+using System.Security.Authentication;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS;
 using Microsoft.AspNetCore.WebUtilities;
 using Xunit;
 
@@ -184,6 +190,50 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
                 Assert.Equal(2, parts.Count);
                 Assert.Contains("<FileName>data.txt</FileName>", parts[0]);
                 Assert.Equal("screen S01", parts[1]);
+            }
+            finally
+            {
+                messagePull.Stop();
+            }
+        }
+
+        [Fact]
+        public void OverTlsTheReceiverKeepsToTheSettingsProtocol()
+        {
+            string pfx = Path.Combine(Directory.CreateTempSubdirectory().FullName, "receiver.pfx");
+            using (RSA key = RSA.Create(2048))
+            {
+                CertificateRequest request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                using (X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
+                {
+                    File.WriteAllBytes(pfx, certificate.Export(X509ContentType.Pfx));
+                }
+            }
+            MessagePull messagePull = AppRequestTests.Create(1, "secret", null, m_Port);
+            DeviceCommunicationSetting setting = messagePull.DeviceCommunicationSetting;
+            setting.ReceiveSetting.Ssl = true;
+            setting.ReceiveSetting.CertificateFilePath = pfx;
+            setting.ReceiveSetting.SslProtocolType = SslProtocolType.Tls12;
+            messagePull.DeviceCommunicationSetting = setting;
+            string deviceID = null;
+            messagePull.DevExtDisconnect += (s, e) => deviceID = e.Report.DeviceInformation.DeviceID;
+            messagePull.Start();
+            try
+            {
+                using (TcpClient client = new TcpClient("127.0.0.1", m_Port))
+                using (SslStream tls = new SslStream(client.GetStream(), false, (sender, certificate, chain, errors) => true))
+                {
+                    tls.AuthenticateAsClient("127.0.0.1");
+                    string body = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><DevRptExtDisconnect>" +
+                        "<DeviceInformation><DeviceID>MFP-1</DeviceID></DeviceInformation></DevRptExtDisconnect></soap:Body></soap:Envelope>";
+                    tls.Write(Encoding.UTF8.GetBytes("POST / HTTP/1.1\r\nHost: 127.0.0.1\r\nContent-Type: text/xml\r\nSOAPAction: DevRptExtDisconnect\r\n" +
+                        "Content-Length: " + Encoding.UTF8.GetByteCount(body) + "\r\nConnection: close\r\n\r\n" + body));
+                    string answer = new StreamReader(tls).ReadToEnd();
+
+                    Assert.Equal(SslProtocols.Tls12, tls.SslProtocol);
+                    Assert.StartsWith("HTTP/1.1 200", answer);
+                    Assert.Equal("MFP-1", deviceID);
+                }
             }
             finally
             {

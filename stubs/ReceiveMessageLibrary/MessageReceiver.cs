@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -83,7 +84,15 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
                     if (m_ReceiveSetting.Ssl)
                     {
                         listen.UseHttps(X509CertificateLoader.LoadPkcs12FromFile(m_ReceiveSetting.CertificateFilePath, null), https =>
-                            https.ClientCertificateMode = m_ReceiveSetting.ClientCertificateRequired ? ClientCertificateMode.RequireCertificate : ClientCertificateMode.NoCertificate);
+                        {
+                            https.ClientCertificateMode = m_ReceiveSetting.ClientCertificateRequired ? ClientCertificateMode.RequireCertificate : ClientCertificateMode.NoCertificate;
+                            // Each flag to its protocol; no flag (None) keeps the system default.
+                            SslProtocolType type = m_ReceiveSetting.SslProtocolType;
+                            https.SslProtocols = (type.HasFlag(SslProtocolType.Ssl3) ? SslProtocols.Ssl3 : SslProtocols.None)
+                                | (type.HasFlag(SslProtocolType.Tls) ? SslProtocols.Tls : SslProtocols.None)
+                                | (type.HasFlag(SslProtocolType.Tls11) ? SslProtocols.Tls11 : SslProtocols.None)
+                                | (type.HasFlag(SslProtocolType.Tls12) ? SslProtocols.Tls12 : SslProtocols.None);
+                        });
                     }
                 });
             });
