@@ -5,6 +5,7 @@ using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ValueListListNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevReqExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.ResultStatusNS;
 using Xunit;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
@@ -46,6 +47,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
 
             Assert.Equal("s:Client", fault.faultcode);
             Assert.Equal("bad password", fault.faultstring);
+        }
+
+        [Fact]
+        public void ResultStatusWithAndWithoutErrorCodeDifferBothWays()
+        {
+            var failed = new ResultStatus { ResultStatusInfo = "2", ErrorInfo = new ErrorInfo { Code = "2", Description = "Could not connect to the specified address." } };
+            var bare = failed.Clone();
+            bare.ErrorInfo.Code = null;
+
+            Assert.True(failed.Equals(failed.Clone()));
+            Assert.False(failed.Equals(bare));
+            Assert.False(bare.Equals(failed));
         }
 
         [Fact]

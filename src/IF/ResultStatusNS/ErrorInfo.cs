@@ -48,16 +48,16 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.ResultStatusNS
             // A null argument gives false.
             if (obj != null)
             {
-                if (obj.Code != null)
+                if (obj.Code != null || m_Code != null)
                 {
-                    if (obj.Code.Equals(m_Code) == false)
+                    if (string.Equals(obj.Code, m_Code) == false)
                     {
                         return false;
                     }
                 }
-                if (obj.Description != null)
+                if (obj.Description != null || m_Description != null)
                 {
-                    if (obj.Description.Equals(m_Description) == false)
+                    if (string.Equals(obj.Description, m_Description) == false)
                     {
                         return false;
                     }
