@@ -83,7 +83,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library
                 }
                 else
                 {
-                    m_AppRequest.Log = new CommonLibrary.Logging.Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, (long)value.LogInfo.MaxSize);
+                    m_AppRequest.Log = new CommonLibrary.Logging.Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, value.LogInfo.MaxSize);
                 }
             }
         }

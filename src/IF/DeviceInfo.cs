@@ -310,9 +310,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF
             /// </summary>
             public DeviceInfo XmlDeserialize(string s)
             {
-                // The cast goes through object so it compiles whatever static type the base method
-                // returns. A result that is not a DeviceInfo throws InvalidCastException.
-                return (DeviceInfo)(object)base.XmlDeserialize(s);
+                // A result that is not a DeviceInfo throws InvalidCastException.
+                return (DeviceInfo)base.XmlDeserialize(s);
             }
 
             /// <summary>

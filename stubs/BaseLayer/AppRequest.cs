@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         {
             SocketsHttpHandler handler = new SocketsHttpHandler();
             // The numeric values of SecurityProtocolType and SslProtocols are the same.
-            handler.SslOptions.EnabledSslProtocols = (SslProtocols)(int)SslProtocolType;
+            handler.SslOptions.EnabledSslProtocols = (SslProtocols)SslProtocolType;
             if (!string.IsNullOrEmpty(CertificateFile))
             {
                 handler.SslOptions.ClientCertificates = new X509CertificateCollection { X509CertificateLoader.LoadPkcs12FromFile(CertificateFile, null) };

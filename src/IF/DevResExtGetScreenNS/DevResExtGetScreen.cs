@@ -42,9 +42,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetScreenNS
         }
         public DevResExtGetScreen XmlDeserialize(string s)
         {
-            // The cast through object lets the base result convert whatever its declared type. It
-            // throws InvalidCastException if the returned object is not a DevResExtGetScreen.
-            return (DevResExtGetScreen)(object)base.XmlDeserialize(s);
+            // Throws InvalidCastException if the returned object is not a DevResExtGetScreen.
+            return (DevResExtGetScreen)base.XmlDeserialize(s);
         }
         public DevResExtGetScreen Clone()
         {

@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtNotifyCustomData
         public DevResExtNotifyCustomData XmlDeserialize(string s)
         {
             // Throws InvalidCastException if the base returns an object of another type.
-            return (DevResExtNotifyCustomData)(object)base.XmlDeserialize(s);
+            return (DevResExtNotifyCustomData)base.XmlDeserialize(s);
         }
         public DevResExtNotifyCustomData Clone()
         {

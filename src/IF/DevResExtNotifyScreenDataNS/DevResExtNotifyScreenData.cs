@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtNotifyScreenData
         public DevResExtNotifyScreenData XmlDeserialize(string s)
         {
             // Throws InvalidCastException if the base result is not a DevResExtNotifyScreenData.
-            return (DevResExtNotifyScreenData)(object)base.XmlDeserialize(s);
+            return (DevResExtNotifyScreenData)base.XmlDeserialize(s);
         }
         public DevResExtNotifyScreenData Clone()
         {

@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtSetPrintLimitati
         public DevResExtSetPrintLimitation XmlDeserialize(string s)
         {
             // Throws InvalidCastException if the base result is not a DevResExtSetPrintLimitation.
-            return (DevResExtSetPrintLimitation)(object)base.XmlDeserialize(s);
+            return (DevResExtSetPrintLimitation)base.XmlDeserialize(s);
         }
         public DevResExtSetPrintLimitation Clone()
         {

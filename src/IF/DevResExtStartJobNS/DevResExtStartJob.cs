@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
         public DevResExtStartJob XmlDeserialize(string s)
         {
             // Throws InvalidCastException if the base result is not a DevResExtStartJob.
-            return (DevResExtStartJob)(object)base.XmlDeserialize(s);
+            return (DevResExtStartJob)base.XmlDeserialize(s);
         }
         public DevResExtStartJob Clone()
         {

@@ -361,7 +361,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
             // after a reply of 0x00, and any other status is named from errorMsgs.
             nGot = s.Receive(bufAnswer, SocketFlags.None);
             if (nGot < 2 || bufAnswer[1] != 0x00)
-                throw new ConnectionException(errorMsgs[nGot < 2 ? errorMsgs.Length - 1 : Math.Min((int)bufAnswer[1], errorMsgs.Length - 1)]);
+                throw new ConnectionException(errorMsgs[nGot < 2 ? errorMsgs.Length - 1 : Math.Min(bufAnswer[1], errorMsgs.Length - 1)]);
         }
 
         /// <summary>

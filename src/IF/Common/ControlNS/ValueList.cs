@@ -120,10 +120,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ControlNS
             if (m_Value == null) m_Value = new string[0];
 
             //追加した配列を取得
-            string[] buffstr = new string[(int)m_Value.Length + 1];
+            string[] buffstr = new string[m_Value.Length + 1];
 
             //既存の値をコピー
-            for (int i = 0; i < (int)m_Value.Length; i++)
+            for (int i = 0; i < m_Value.Length; i++)
             {
                 if (m_Value[i] != null)
                 {
@@ -160,9 +160,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.ControlNS
 
             int buff = 0;
             // Removing the only value leaves an empty array, not null.
-            string[] buffstr = new string[(int)m_Value.Length - 1];
+            string[] buffstr = new string[m_Value.Length - 1];
 
-            for (int i = 0; i < (int)m_Value.Length; i++)
+            for (int i = 0; i < m_Value.Length; i++)
             {
                 if (target != i)
                 {

@@ -121,10 +121,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.InputLanguageListN
             if (m_InputLanguage == null) m_InputLanguage = new string[0];
 
             //追加した配列を取得
-            string[] buffstr = new string[(int)m_InputLanguage.Length + 1];
+            string[] buffstr = new string[m_InputLanguage.Length + 1];
 
             //既存の値をコピー
-            for (int i = 0; i < (int)m_InputLanguage.Length; i++)
+            for (int i = 0; i < m_InputLanguage.Length; i++)
             {
                 if (m_InputLanguage[i] != null)
                 {
@@ -161,9 +161,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.Common.InputLanguageListN
 
             int buff = 0;
             // Removing the only entry leaves an empty array, not null.
-            string[] buffstr = new string[(int)m_InputLanguage.Length - 1];
+            string[] buffstr = new string[m_InputLanguage.Length - 1];
 
-            for (int i = 0; i < (int)m_InputLanguage.Length; i++)
+            for (int i = 0; i < m_InputLanguage.Length; i++)
             {
                 if (target != i)
                 {
