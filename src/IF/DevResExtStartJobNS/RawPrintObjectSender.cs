@@ -157,14 +157,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                         // earlier read are not sent.
                         byte[] buf = new byte[32000];
                         int len = 0;
-                        while ((len = pjlData.PJLStream.Read(buf, 0, 32000)) > 0)
+                        while ((len = pjlData.PJLStream.Read(buf, 0, buf.Length)) > 0)
                         {
                             s.Send(buf, len, SocketFlags.None);
                         }
                             // Setting Position requires a seekable stream. If this throws, the
                             // header has already gone out and the exception propagates.
                             fileStream.Position = ret_Position;
-                            while ((len = fileStream.Read(buf, 0, 32000)) > 0)
+                            while ((len = fileStream.Read(buf, 0, buf.Length)) > 0)
                             {
                                 s.Send(buf, len, SocketFlags.None);
                             }
@@ -187,7 +187,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                             // repeats until it returns 0, which means the device has closed. Any
                             // bytes read are discarded, and errors here are ignored.
                             s.Shutdown(SocketShutdown.Send);
-                            byte[] tmp = new byte[256];
                             int readNum = 1;
 
                             while (readNum != 0)
@@ -461,12 +460,12 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
 
                         byte[] buf = new byte[32000];
                         int len = 0;
-                        while ((len = pjlData.PJLStream.Read(buf, 0, 32000)) > 0)
+                        while ((len = pjlData.PJLStream.Read(buf, 0, buf.Length)) > 0)
                         {
                             s.Send(buf, len, SocketFlags.None);
                         }
                         fileStream.Position = ret_Position;
-                        while ((len = fileStream.Read(buf, 0, 32000)) > 0)
+                        while ((len = fileStream.Read(buf, 0, buf.Length)) > 0)
                         {
                             s.Send(buf, len, SocketFlags.None);
                         }
@@ -482,7 +481,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                         try
                         {
                             s.Shutdown(SocketShutdown.Send);
-                            byte[] tmp = new byte[256];
                             int readNum = 1;
 
                             while (readNum != 0)
@@ -560,7 +558,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                         // Rewinding requires a seekable stream, and it means any earlier read
                         // position is ignored.
                         fileStream.Position = 0;
-                        while ((len = fileStream.Read(buf, 0, 32000)) > 0)
+                        while ((len = fileStream.Read(buf, 0, buf.Length)) > 0)
                         {
                             s.Send(buf, len, SocketFlags.None);
                         }
@@ -570,7 +568,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                         try
                         {
                             s.Shutdown(SocketShutdown.Send);
-                            byte[] tmp = new byte[256];
                             int readNum = 1;
 
                             while (readNum != 0)
