@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -110,6 +111,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
                 {
                     Assert.Throws<ConnectionException>(() =>
                         m_MessagePull.Send("doc.pdf", PrintFileTypes.PDF, Stream("body"), Stream(string.Empty), "n", Port, null, "127.0.0.1", proxyPort, "puser", "wrong"));
+                    // The proxy hangs up on the refused login; the library's side must not stay open.
+                    Thread.Sleep(300);
+                    Assert.DoesNotContain(IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections(),
+                        connection => connection.RemoteEndPoint.Port == proxyPort && connection.State == TcpState.CloseWait);
 
                     ResultStatus result = m_MessagePull.Send("doc.pdf", PrintFileTypes.PDF, Stream("body"), Stream(string.Empty), "n", Port, null, "127.0.0.1", proxyPort, "puser", "ppass");
 

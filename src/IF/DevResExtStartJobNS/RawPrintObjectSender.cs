@@ -443,9 +443,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
 
                 IPAddress address = IPAddress.Parse(m_Address);
 
-                    Socket s = null;
+                Socket s = null;
+                try
+                {
                     // ConnectProxy assigns s. A DNS, proxy or login failure throws from there and
-                    // is logged and rethrown below.
+                    // is logged and rethrown below, after the finally block has closed s.
                     ConnectProxy(ref s, proxyAddress, proxyPort, proxyUserName, proxyPassword);
 
                     // From here the sequence matches the direct Send. It sends the header, then
@@ -503,6 +505,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                         ret.ErrorInfo.Description = "Could not connect to the specified address.";
 
                     }
+                }
+                finally
+                {
+                    if (s != null) s.Close();
+                }
 
                 return ret;
             }
