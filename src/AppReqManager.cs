@@ -232,7 +232,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library
                             // present; otherwise the earlier credentials stay.
                             if (value.SendSetting.ProxySetting.Credentials.UserName != null && value.SendSetting.ProxySetting.Credentials.Password != null)
                             {
-                                System.Net.NetworkCredential credentials = new System.Net.NetworkCredential(value.SendSetting.ProxySetting.Credentials.UserName, value.SendSetting.ProxySetting.Credentials.Password);
+                                System.Net.NetworkCredential credentials = new System.Net.NetworkCredential(value.SendSetting.ProxySetting.Credentials.UserName, value.SendSetting.ProxySetting.Credentials.Password, value.SendSetting.ProxySetting.Credentials.Domain);
                                 m_AppRequest.ProxyCredentials = credentials;
                             }
                         }

@@ -1,4 +1,10 @@
+using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppReqExtChangeScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppReqExtConfirmNS;
@@ -18,13 +24,13 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
         /// <summary>
         /// A MessagePull set up from settings XML, as the example reads them.
         /// </summary>
-        internal static MessagePull Create(int sendPort, string password, string logFolder = null, int receivePort = 0)
+        internal static MessagePull Create(int sendPort, string password, string logFolder = null, int receivePort = 0, string proxySetting = "")
         {
             MessagePull messagePull = new MessagePull();
             messagePull.AddressInfo = new AddressInfo().XmlDeserialize("<AddressInfo><IPAddress>127.0.0.1</IPAddress></AddressInfo>");
             messagePull.DeviceCommunicationSetting = new DeviceCommunicationSetting().XmlDeserialize(
                 "<DeviceCommunicationSetting><SendSetting><Port>" + sendPort + "</Port><Timeout>10000</Timeout>" +
-                "<OpenAPIAuthentication><UserName>admin</UserName><Password>" + password + "</Password></OpenAPIAuthentication></SendSetting>" +
+                "<OpenAPIAuthentication><UserName>admin</UserName><Password>" + password + "</Password></OpenAPIAuthentication>" + proxySetting + "</SendSetting>" +
                 "<ReceiveSetting><Port>" + receivePort + "</Port></ReceiveSetting>" +
                 "<FunctionVersionSetting><FunctionVersion><ApplicationType>1</ApplicationType><Major>3</Major><Minor>6</Minor></FunctionVersion></FunctionVersionSetting>" +
                 "</DeviceCommunicationSetting>");
@@ -77,6 +83,52 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
                 Assert.Equal("2", status.TotalStatus);
                 Assert.Equal("1", status.ErrorInfoList.StatusErrorInfo[0].StatusID);
                 Assert.Equal("2", status.ErrorInfoList.StatusErrorInfo[0].Result.ResultInfo);
+            }
+        }
+
+        [Fact]
+        public void RequestThroughProxyLogsInWithTheCredentialsDomain()
+        {
+            using (DeviceStandIn device = new DeviceStandIn("admin", "secret"))
+            {
+                // An HTTP proxy that asks for a Basic login, notes it and then passes the
+                // connection on to the device.
+                TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
+                proxy.Start();
+                string login = null;
+                Task.Run(() =>
+                {
+                    while (true)
+                    {
+                        NetworkStream client = proxy.AcceptTcpClient().GetStream();
+                        string head = string.Empty;
+                        while (!head.EndsWith("\r\n\r\n"))
+                        {
+                            head += (char)client.ReadByte();
+                        }
+                        Match authorization = Regex.Match(head, "Proxy-Authorization: Basic (\\S+)");
+                        if (!authorization.Success)
+                        {
+                            client.Write(Encoding.ASCII.GetBytes("HTTP/1.1 407 Login\r\nProxy-Authenticate: Basic realm=\"p\"\r\nContent-Length: 0\r\nConnection: close\r\n\r\n"));
+                            client.Close();
+                            continue;
+                        }
+                        login = Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Groups[1].Value));
+                        NetworkStream upstream = new TcpClient("127.0.0.1", device.SoapPort).GetStream();
+                        upstream.Write(Encoding.Latin1.GetBytes(head));
+                        client.CopyToAsync(upstream);
+                        upstream.CopyToAsync(client);
+                    }
+                });
+
+                MessagePull messagePull = Create(device.SoapPort, "secret", proxySetting:
+                    "<ProxySetting><Enable>true</Enable><ProxyAddress>http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port + "</ProxyAddress>" +
+                    "<Credentials><UserName>puser</UserName><Password>ppass</Password><Domain>CORP</Domain></Credentials></ProxySetting>");
+                AppResExtConfirm confirm = new AppResExtConfirm();
+
+                Assert.Equal("1", messagePull.AppReqExtConfirm(new AppReqExtConfirm { Item = "x" }, ref confirm).TotalStatus);
+                Assert.Equal("CORP\\puser:ppass", login);
+                proxy.Stop();
             }
         }
 

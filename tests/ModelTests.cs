@@ -94,7 +94,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
         {
             var setting = new DeviceCommunicationSetting().XmlDeserialize(
                 "<DeviceCommunicationSetting><SendSetting><Port>80</Port><ProxySetting><Enable>true</Enable>" +
-                "<ProxyAddress>http://127.0.0.1:3128</ProxyAddress><Credentials><UserName>u</UserName><Password>p</Password></Credentials>" +
+                "<ProxyAddress>http://127.0.0.1:3128</ProxyAddress><Credentials><UserName>u</UserName><Password>p</Password><Domain>CORP</Domain></Credentials>" +
                 "</ProxySetting></SendSetting></DeviceCommunicationSetting>");
 
             var copy = setting.Clone();
@@ -103,6 +103,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
             Assert.Equal("p", setting.SendSetting.ProxySetting.Credentials.Password);
             Assert.True(setting.Equals(copy));
             Assert.True(setting.Equals(back));
+            copy.SendSetting.ProxySetting.Credentials.Domain = "OTHER";
+            Assert.False(setting.Equals(copy));
+            copy.SendSetting.ProxySetting.Credentials.Domain = "CORP";
             copy.SendSetting.ProxySetting.Credentials.Password = "other";
             Assert.False(setting.Equals(copy));
         }

@@ -159,13 +159,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF
 			    retObj.Enable = this.m_Enable;
 			    retObj.ProxyAddress = this.m_ProxyAddress;
 			    // A null credential stays null in the copy. Otherwise a new NetworkCredential is
-			    // built, so the copy never shares the source's credential object. User name and
-			    // password start as String.Empty and are copied only when non-empty.
+			    // built, so the copy never shares the source's credential object. User name,
+			    // password and domain start as String.Empty and are copied only when non-empty.
 			    if(this.m_Credentials!=null)
 			    {
 				    retObj.Credentials = new NetworkCredential(String.Empty,String.Empty);
 				    if(!String.IsNullOrEmpty(this.m_Credentials.UserName))retObj.Credentials.UserName=this.m_Credentials.UserName;
 				    if(!String.IsNullOrEmpty(this.m_Credentials.Password))retObj.Credentials.Password=this.m_Credentials.Password;
+				    if(!String.IsNullOrEmpty(this.m_Credentials.Domain))retObj.Credentials.Domain=this.m_Credentials.Domain;
 	            }
 				return retObj;
 			}
@@ -201,8 +202,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF
 				    {
 					    return false;
 				    }
-				    // NetworkCredential compares references, so the user name and password are compared.
-				    else if(this.m_Credentials!=null && obj.Credentials!=null && (obj.Credentials.UserName!=this.m_Credentials.UserName || obj.Credentials.Password!=this.m_Credentials.Password))
+				    // NetworkCredential compares references, so the user name, password and domain are compared.
+				    else if(this.m_Credentials!=null && obj.Credentials!=null && (obj.Credentials.UserName!=this.m_Credentials.UserName || obj.Credentials.Password!=this.m_Credentials.Password || obj.Credentials.Domain!=this.m_Credentials.Domain))
 				    {
 					    return false;
 				    }
