@@ -104,19 +104,19 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.Tests
         {
             Task<string> received = Receive();
             int proxyPort = DeviceStandIn.FreePort();
-            using (Process proxy = Process.Start("microsocks", "-i 127.0.0.1 -p " + proxyPort + " -u puser -P ppass"))
+            using (Process proxy = Process.Start("microsocks", "-i 127.0.0.1 -p " + proxyPort + " -u püser -P ppass"))
             {
                 Thread.Sleep(300);
                 try
                 {
                     Assert.Throws<ConnectionException>(() =>
-                        m_MessagePull.Send("doc.pdf", PrintFileTypes.PDF, Stream("body"), Stream(string.Empty), "n", Port, null, "127.0.0.1", proxyPort, "puser", "wrong"));
+                        m_MessagePull.Send("doc.pdf", PrintFileTypes.PDF, Stream("body"), Stream(string.Empty), "n", Port, null, "127.0.0.1", proxyPort, "püser", "wrong"));
                     // The proxy hangs up on the refused login; the library's side must not stay open.
                     Thread.Sleep(300);
                     Assert.DoesNotContain(IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections(),
                         connection => connection.RemoteEndPoint.Port == proxyPort && connection.State == TcpState.CloseWait);
 
-                    ResultStatus result = m_MessagePull.Send("doc.pdf", PrintFileTypes.PDF, Stream("body"), Stream(string.Empty), "n", Port, null, "127.0.0.1", proxyPort, "puser", "ppass");
+                    ResultStatus result = m_MessagePull.Send("doc.pdf", PrintFileTypes.PDF, Stream("body"), Stream(string.Empty), "n", Port, null, "127.0.0.1", proxyPort, "püser", "ppass");
 
                     Assert.Equal("1", result.ResultStatusInfo);
                     Assert.Contains("@PJL SET DRIVERJOBID=\"" + result.DriverJobID + "\"\r\n@PJL ENTER LANGUAGE=PDF\r\nbody", received.Result);

@@ -287,11 +287,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                 // password take 21 bytes.
                 nIndex = 0;
                 bufData[nIndex++] = 0x01;                           //Username/Password authentication version
-                bufData[nIndex++] = (Byte)userName.Length;            //Username's length
+                bufData[nIndex++] = (Byte)Encoding.Default.GetBytes(userName).Length;    //Username's length
                 DestAddr = Encoding.Default.GetBytes(userName);   //Username
                 DestAddr.CopyTo(bufData, nIndex);
                 nIndex += (UInt16)DestAddr.Length;
-                bufData[nIndex++] = (Byte)password.Length;        //Password's length
+                bufData[nIndex++] = (Byte)Encoding.Default.GetBytes(password).Length;    //Password's length
                 DestAddr = Encoding.Default.GetBytes(password);   //Password
                 DestAddr.CopyTo(bufData, nIndex);
                 nIndex += (UInt16)DestAddr.Length;
