@@ -287,12 +287,12 @@ namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS
                 // password take 21 bytes.
                 nIndex = 0;
                 bufData[nIndex++] = 0x01;                           //Username/Password authentication version
-                bufData[nIndex++] = (Byte)Encoding.Default.GetBytes(userName).Length;    //Username's length
                 DestAddr = Encoding.Default.GetBytes(userName);   //Username
+                bufData[nIndex++] = (Byte)DestAddr.Length;            //Username's length
                 DestAddr.CopyTo(bufData, nIndex);
                 nIndex += (UInt16)DestAddr.Length;
-                bufData[nIndex++] = (Byte)Encoding.Default.GetBytes(password).Length;    //Password's length
                 DestAddr = Encoding.Default.GetBytes(password);   //Password
+                bufData[nIndex++] = (Byte)DestAddr.Length;            //Password's length
                 DestAddr.CopyTo(bufData, nIndex);
                 nIndex += (UInt16)DestAddr.Length;
                 s.Send(bufData, nIndex, SocketFlags.None);
